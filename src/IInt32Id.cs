@@ -1,0 +1,7 @@
+namespace Dordaren.SampleApp.Core
+{
+    public interface IInt32Id
+    {
+        int Id { get; set; }
+    }
+}
