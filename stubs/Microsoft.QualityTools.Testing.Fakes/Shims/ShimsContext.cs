@@ -105,10 +105,16 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             }
         }
 
-        // Harmony prefixes: returning false skips the original body.
+        // Harmony prefixes: returning false skips the original body. __result is written only
+        // then: Harmony unboxes it for a value-type result, so a null would fail.
         private static bool PrefixWithResult(object __instance, object[] __args, MethodBase __originalMethod, ref object __result)
         {
-            return !TryInvoke(__instance, __args, __originalMethod, out __result);
+            if (!TryInvoke(__instance, __args, __originalMethod, out var result))
+            {
+                return true;
+            }
+            __result = result;
+            return false;
         }
 
         private static bool PrefixWithoutResult(object __instance, object[] __args, MethodBase __originalMethod)
