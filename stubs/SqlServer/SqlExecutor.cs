@@ -1,6 +1,6 @@
 // Stand-in for SQL Server's query processor: runs a batch's statements one after another in
 // SQLite, supplying only what SQLite lacks (SCOPE_IDENTITY(), IDENTITY columns), and answers
-// each with its result set or row count, or with the SQLite error that stops the batch.
+// each with its result set or row count, or with the error (SQLite's message) that stops the batch.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -61,12 +61,14 @@ namespace SqlServerStandIn
                         reader.GetValues(row);
                         rows.Add(row);
                     }
-                    // The declared type (or, for an expression, the first value's type) tells an integer column from a text one.
+                    // The declared type (or, for an expression, the first value's type) tells an integer column from a
+                    // text one; an integer column holding other values (SQLite allows it) is sent as text too.
                     var kinds = new ColumnKind[names.Length];
                     for (int i = 0; i < kinds.Length; i++)
                     {
+                        bool integers = types[i].Contains("INT") && rows.All(r => r[i] is long || r[i] is DBNull);
                         bool big = types[i].Contains("BIG") || rows.Any(r => r[i] is long value && (value < int.MinValue || value > int.MaxValue));
-                        kinds[i] = !types[i].Contains("INT") ? ColumnKind.NVarChar : big ? ColumnKind.BigInt : ColumnKind.Int;
+                        kinds[i] = !integers ? ColumnKind.NVarChar : big ? ColumnKind.BigInt : ColumnKind.Int;
                     }
                     response.ColumnMetadata(names, kinds);
                     foreach (var row in rows)
@@ -75,7 +77,7 @@ namespace SqlServerStandIn
                     }
                     response.DoneToken(doneToken, TdsWriter.More | TdsWriter.Count, SelectCommand, rows.Count);
                 }
-                catch (SqliteException e)
+                catch (Exception e)
                 {
                     response.ErrorToken(e.Message);
                     response.DoneToken(doneToken, TdsWriter.More | TdsWriter.Error, 0, 0);

@@ -71,18 +71,7 @@ namespace SqlServerStandIn
             stream.Flush();
         }
 
-        private static bool ReadExactly(Stream stream, byte[] buffer, int count)
-        {
-            for (int read = 0, n; read < count; read += n)
-            {
-                n = stream.Read(buffer, read, count - read);
-                if (n == 0)
-                {
-                    return false;
-                }
-            }
-            return true;
-        }
+        private static bool ReadExactly(Stream stream, byte[] buffer, int count) => stream.ReadAtLeast(buffer.AsSpan(0, count), count, false) == count;
     }
 
     internal sealed class TdsReader
@@ -114,7 +103,7 @@ namespace SqlServerStandIn
         // The ALL_HEADERS block that starts batch, RPC and transaction requests: its first DWORD is its whole length.
         public void SkipAllHeaders() => position += BinaryPrimitives.ReadInt32LittleEndian(data.AsSpan(position));
 
-        public ReadOnlySpan<byte> Take(int count)
+        private ReadOnlySpan<byte> Take(int count)
         {
             position += count;
             return data.AsSpan(position - count, count);
