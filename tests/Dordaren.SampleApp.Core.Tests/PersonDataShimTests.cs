@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using Dordaren.SampleApp.Core;
+using Dordaren.SampleApp.Core.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Shims;
+using Xunit;
+
+namespace Dordaren.SampleApp.Core.Tests
+{
+    public class PersonDataShimTests
+    {
+        [Fact]
+        public void ShimmedDataAccess_FeedsTheCodeAboveIt_WithNoDatabaseAtAll()
+        {
+            string setting = Settings.WebTestingConnectionString;
+            Settings.WebTestingConnectionString = "Data Source=127.0.0.1,1;Connect Timeout=1";
+            try
+            {
+                using (ShimsContext.Create())
+                {
+                    var table = new WebTestingDataSet.PersonDataTable();
+                    WebTestingDataSet.PersonRow row = table.NewPersonRow();
+                    row.FirstName = "Ann";
+                    table.AddPersonRow(row);
+                    ShimDatasetUtility.GetAllPersons = () => table;
+                    var people = new List<IPerson>();
+                    new PersonToDataSetAdapter().Adapt<Person>(DatasetUtility.GetAllPersons(), people);
+                    Assert.Equal("Ann", Assert.Single(people).FirstName);
+
+                    var bob = new Person { Id = 7, FirstName = "Bob" };
+                    ShimSqlPersonRepository<Person>.AllInstances.GetAll = repository => new List<IPerson> { bob };
+                    var manager = new PersonManager(new SqlPersonRepository<Person>());
+                    Assert.Same(bob, Assert.Single(manager.GetAll()));
+                }
+            }
+            finally
+            {
+                Settings.WebTestingConnectionString = setting;
+            }
+        }
+    }
+}
