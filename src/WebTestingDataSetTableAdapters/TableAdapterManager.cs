@@ -56,6 +56,12 @@ namespace Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters
             catch
             {
                 transaction.Rollback();
+                foreach (DataRow row in added)
+                {
+                    // An inserted row came back with its new Id as a changed row: it is new again.
+                    row.AcceptChanges();
+                    row.SetAdded();
+                }
                 throw;
             }
             finally
