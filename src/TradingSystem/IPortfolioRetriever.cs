@@ -1,0 +1,7 @@
+namespace Dordaren.SampleApp.Core.TradingSystem
+{
+    public interface IPortfolioRetriever
+    {
+        Portfolio GetPortfolio(string username);
+    }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Dordaren.SampleApp.Core.TradingSystem.Presentation
+{
+    public interface IPortfolioView
+    {
+        string Username { get; set; }
+        IList<Stock> Stocks { get; set; }
+    }
+}

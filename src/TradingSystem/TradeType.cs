@@ -1,0 +1,8 @@
+namespace Dordaren.SampleApp.Core.TradingSystem
+{
+    public enum TradeType
+    {
+        Buy,
+        Sell
+    }
+}
