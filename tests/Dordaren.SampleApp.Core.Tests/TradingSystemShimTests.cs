@@ -2,7 +2,7 @@ using System;
 using System.Threading;
 using Dordaren.SampleApp.Core.TradingSystem;
 using Dordaren.SampleApp.Core.TradingSystem.Fakes;
-using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Xunit;
 
 namespace Dordaren.SampleApp.Core.Tests
