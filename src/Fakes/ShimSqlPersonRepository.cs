@@ -77,8 +77,8 @@ namespace Dordaren.SampleApp.Core.Fakes
             // on the target type can take part in the check.
             if ((object)target == null)
               throw new global::System.ArgumentNullException("target");
-            // After binding, calls to the target's interface methods are routed to the delegates
-            // set on this shim. Bind returns the shim so a test can chain it with further setup.
+            // After binding, calls to the wrapped repository's interface methods are routed to the
+            // target. Bind returns the shim so a test can chain it with further setup.
             global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, ShimSqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IRepository<global::Dordaren.SampleApp.Core.IPerson>>(this, target);
             return this;
         }

@@ -14,14 +14,15 @@ namespace SqlServerStandIn
     {
         private const ushort SelectCommand = 0xC1;
 
-        private static readonly Regex Identity = new Regex(@"\b(?:BIG)?INT\s+IDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)", RegexOptions.IgnoreCase);
+        private static readonly Regex Identity = new Regex(@"\b(?:BIG)?INT\s+IDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)(?<key>(?:\s+NOT\s+NULL)?\s+PRIMARY\s+KEY\b)?", RegexOptions.IgnoreCase);
         private static readonly Regex ScopeIdentity = new Regex(@"\bSCOPE_IDENTITY\s*\(\s*\)", RegexOptions.IgnoreCase);
         private static readonly Regex Change = new Regex(@"^\s*(INSERT|DELETE|UPDATE)\b", RegexOptions.IgnoreCase);
 
         // Writes one DONE (or DONEINPROC) per statement; false when a statement failed.
         public static bool Run(SqliteConnection connection, SqliteTransaction transaction, string sql, IEnumerable<KeyValuePair<string, object>> parameters, TdsWriter response, byte doneToken)
         {
-            sql = ScopeIdentity.Replace(Identity.Replace(sql, "INTEGER"), "last_insert_rowid()");
+            // A key column gets AUTOINCREMENT: like IDENTITY, it never gives a deleted row's Id again.
+            sql = ScopeIdentity.Replace(Identity.Replace(sql, m => "INTEGER" + (m.Groups["key"].Success ? m.Groups["key"].Value + " AUTOINCREMENT" : "")), "last_insert_rowid()");
             var statements = Split(sql);
             if (statements.Count == 0)
             {

@@ -85,6 +85,10 @@ namespace SqlServerStandIn
             catch (ObjectDisposedException)
             {
             }
+            catch (InvalidOperationException)
+            {
+                // Stop() came between two accepts.
+            }
         }
     }
 }

@@ -1,6 +1,10 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using Dordaren.SampleApp.Core;
 using Dordaren.SampleApp.Core.Fakes;
+using Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters;
+using Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Xunit;
 
@@ -30,6 +34,19 @@ namespace Dordaren.SampleApp.Core.Tests
                     ShimSqlPersonRepository<Person>.AllInstances.GetAll = repository => new List<IPerson> { bob };
                     var manager = new PersonManager(new SqlPersonRepository<Person>());
                     Assert.Same(bob, Assert.Single(manager.GetAll()));
+
+                    // Dispose is Component's: Bind detours it where it is declared, for this adapter only.
+                    var adapter = new PersonTableAdapter();
+                    var other = new PersonTableAdapter();
+                    var disposed = new List<object>();
+                    adapter.Disposed += (sender, e) => disposed.Add(sender);
+                    other.Disposed += (sender, e) => disposed.Add(sender);
+                    var target = new MemoryStream();
+                    new ShimPersonTableAdapter(adapter).Bind((IDisposable)target);
+                    adapter.Dispose();
+                    other.Dispose();
+                    Assert.False(target.CanRead);
+                    Assert.Equal(new object[] { other }, disposed);
                 }
             }
             finally

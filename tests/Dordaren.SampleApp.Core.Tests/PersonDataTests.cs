@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using Dordaren.SampleApp.Core.Fakes;
 using Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters;
 using Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.Fakes;
@@ -48,6 +49,10 @@ namespace Dordaren.SampleApp.Core.Tests
             manager.Delete(bob);
             Assert.Null(manager.GetById(bob.Id));
             Assert.Equal(new[] { ann.Id }, manager.GetAll().Select(person => person.Id));
+            // As with IDENTITY, a deleted row's Id is not given again.
+            var cid = new Person { FirstName = "Cid" };
+            manager.Save(cid);
+            Assert.True(cid.Id > bob.Id);
         }
 
         [Fact]
@@ -166,6 +171,18 @@ namespace Dordaren.SampleApp.Core.Tests
             };
             Assert.Equal(1, stub.Fill(table));
             Assert.Equal("Fake", Assert.Single(table).FirstName);
+
+            // Stubs with no CallBase, left to the finalizer, must not end the process.
+            UseStubsWithoutCallBase();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void UseStubsWithoutCallBase()
+        {
+            Assert.Equal(3, new StubPersonTableAdapter { FillWebTestingDataSetPersonDataTable = dataTable => 3 }.Fill(null));
+            Assert.Equal(0, new StubTableAdapterManager { UpdateAllWebTestingDataSet = dataSet => 0 }.UpdateAll(null));
         }
     }
 }

@@ -90,6 +90,7 @@ namespace Dordaren.SampleApp.Core.Tests
                 ShimPerson.BehaveAsNotImplemented();
                 var failure = Assert.Throws<ShimNotImplementedException>(() => ann.LastName);
                 Assert.Contains("get_LastName", failure.Message);
+                Assert.IsAssignableFrom<NotImplementedException>(failure);
                 Assert.Throws<ShimNotImplementedException>(() => new Person());
                 Assert.Equal("Detoured", ann.FirstName);
 

@@ -675,7 +675,7 @@ namespace Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.Fakes
         /// <remarks>Mocks instance method <see cref="global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter.Update(string,string,string,string,string,int,string,string,string,string,string)"/>.</remarks>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, string, string, string, int, string, string, string, string, string, int> UpdateStringStringStringStringStringInt32StringStringStringStringString
         {
-            // Five shims here target the same method name "Update". Only the Type[] list and the
+            // Six shims here target the same method name "Update". Only the Type[] list and the
             // delegate type tell them apart, so the list must match the target overload's
             // parameter types exactly in count, order and type. This one is the 11-argument form:
             // five strings, an int, then five more strings, returning int.

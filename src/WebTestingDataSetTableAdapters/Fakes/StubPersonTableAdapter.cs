@@ -132,8 +132,8 @@ namespace Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.Fakes {
         [System.Diagnostics.DebuggerHiddenAttribute()]
         protected override void Dispose(bool disposing) {
             // Component's finalizer calls Dispose(false), so this override can also run during
-            // finalization with disposing false. The observer and the behaviour are consulted in
-            // that case too.
+            // finalization with disposing false. The observer and a delegate are consulted in
+            // that case too, but not the behaviour: a throwing one would end the process.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
@@ -149,9 +149,10 @@ namespace Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.Fakes {
                 fake(disposing);
                 return;
             }
-            // Only this branch reaches base disposal. With CallBase off and no delegate, only the
-            // behaviour's VoidResult runs and nothing is released.
-            if (___callBase) {
+            // Only this branch reaches base disposal, which releases nothing when finalizing.
+            // With CallBase off and no delegate, only the behaviour's VoidResult runs and nothing
+            // is released.
+            if ((___callBase || !disposing)) {
                 base.Dispose(disposing);
             }
             else {

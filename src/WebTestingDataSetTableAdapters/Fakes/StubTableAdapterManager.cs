@@ -75,7 +75,9 @@ namespace Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.Fakes
 				this.DisposeBoolean(disposing);
 				return;
 			}
-			if (this.___callBase)
+			// Component's finalizer calls Dispose(false): that goes to the base, which releases
+			// nothing then, so a throwing behavior cannot end the process.
+			if (this.___callBase || !disposing)
 			{
 				base.Dispose(disposing);
 				return;

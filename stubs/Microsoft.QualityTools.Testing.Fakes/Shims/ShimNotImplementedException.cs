@@ -5,7 +5,7 @@ using System.Reflection;
 
 namespace Microsoft.QualityTools.Testing.Fakes.Shims
 {
-    public class ShimNotImplementedException : Exception
+    public class ShimNotImplementedException : NotImplementedException
     {
         public ShimNotImplementedException(MethodBase method)
             : base(method.DeclaringType + "." + method.Name + " has no shim and its type behaves as NotImplemented.")

@@ -46,7 +46,9 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 for (var i = 0; i < map.InterfaceMethods.Length; i++)
                 {
                     var interfaceMethod = map.InterfaceMethods[i];
-                    context.SetDetour(map.TargetMethods[i], instance, (receiver, arguments) => Invoke(() => interfaceMethod.Invoke(target, arguments)));
+                    // An implementation inherited from a base class is detoured where it is declared.
+                    var targetMethod = MethodBase.GetMethodFromHandle(map.TargetMethods[i].MethodHandle, map.TargetMethods[i].DeclaringType.TypeHandle);
+                    context.SetDetour(targetMethod, instance, (receiver, arguments) => Invoke(() => interfaceMethod.Invoke(target, arguments)));
                 }
             }
         }
