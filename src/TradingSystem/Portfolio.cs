@@ -18,13 +18,17 @@ namespace Dordaren.SampleApp.Core.TradingSystem
 
         public void RecordTrade(Trade trade)
         {
-            Stock holding = GetExistingStockHoldingBySymbol(trade.Symbol);
-            if (holding == null)
+            // Under the lock that a presenter copies the holdings under.
+            lock (Stocks)
             {
-                holding = new Stock(trade.Symbol);
-                Stocks.Add(holding);
+                Stock holding = GetExistingStockHoldingBySymbol(trade.Symbol);
+                if (holding == null)
+                {
+                    holding = new Stock(trade.Symbol);
+                    Stocks.Add(holding);
+                }
+                holding.Shares += trade.Type == TradeType.Buy ? trade.Shares : -trade.Shares;
             }
-            holding.Shares += trade.Type == TradeType.Buy ? trade.Shares : -trade.Shares;
         }
 
         private Stock GetExistingStockHoldingBySymbol(string symbol)

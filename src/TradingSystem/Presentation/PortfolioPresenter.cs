@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Dordaren.SampleApp.Core.TradingSystem.Presentation
 {
     /// <summary>
@@ -19,7 +21,13 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation
 
         private void PopulateStocksForUser(IPortfolioView view, string username)
         {
-            view.Stocks = _repository.GetPortfolio(username).Stocks;
+            // A copy: the processing thread goes on recording trades into the portfolio's own list.
+            List<Stock> stocks = _repository.GetPortfolio(username).Stocks;
+            lock (stocks)
+            {
+                stocks = new List<Stock>(stocks);
+            }
+            view.Stocks = stocks;
         }
     }
 }
