@@ -17,14 +17,14 @@ namespace Dordaren.SampleApp.Core.Tests
         {
             string setting = Settings.WebTestingConnectionString;
             Settings.WebTestingConnectionString = "Data Source=127.0.0.1,1;Connect Timeout=1";
+            var table = new WebTestingDataSet.PersonDataTable();
+            WebTestingDataSet.PersonRow row = table.NewPersonRow();
+            row.FirstName = "Ann";
+            table.AddPersonRow(row);
             try
             {
                 using (ShimsContext.Create())
                 {
-                    var table = new WebTestingDataSet.PersonDataTable();
-                    WebTestingDataSet.PersonRow row = table.NewPersonRow();
-                    row.FirstName = "Ann";
-                    table.AddPersonRow(row);
                     ShimDatasetUtility.GetAllPersons = () => table;
                     var people = new List<IPerson>();
                     new PersonToDataSetAdapter().Adapt<Person>(DatasetUtility.GetAllPersons(), people);
@@ -32,6 +32,7 @@ namespace Dordaren.SampleApp.Core.Tests
 
                     var bob = new Person { Id = 7, FirstName = "Bob" };
                     ShimSqlPersonRepository<Person>.AllInstances.GetAll = repository => new List<IPerson> { bob };
+                    ShimSqlPersonRepository<OtherPerson>.AllInstances.GetAll = repository => new List<IPerson>();
                     var manager = new PersonManager(new SqlPersonRepository<Person>());
                     Assert.Same(bob, Assert.Single(manager.GetAll()));
 
@@ -48,11 +49,22 @@ namespace Dordaren.SampleApp.Core.Tests
                     Assert.False(target.CanRead);
                     Assert.Equal(new object[] { other }, disposed);
                 }
+                // After the context, the shared code of SqlPersonRepository<T> is every T's own again.
+                using (ShimsContext.Create())
+                {
+                    ShimPersonTableAdapter.AllInstances.GetData = adapter => table;
+                    Assert.IsType<OtherPerson>(Assert.Single(new SqlPersonRepository<OtherPerson>().GetAll()));
+                    Assert.IsType<Person>(Assert.Single(new SqlPersonRepository<Person>().GetAll()));
+                }
             }
             finally
             {
                 Settings.WebTestingConnectionString = setting;
             }
+        }
+
+        private class OtherPerson : Person
+        {
         }
     }
 }

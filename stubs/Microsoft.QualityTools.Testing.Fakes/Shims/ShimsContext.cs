@@ -3,7 +3,9 @@
 // Members are detoured with Lib.Harmony: a member gets a prefix the first time it gets a detour
 // or its type gets a behaviour, and the prefix routes each call through what the context holds.
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using HarmonyLib;
 
@@ -15,6 +17,10 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
 
         private static readonly HarmonyMethod ResultPrefix = new HarmonyMethod(typeof(ShimsContext).GetMethod(nameof(PrefixWithResult), BindingFlags.NonPublic | BindingFlags.Static));
         private static readonly HarmonyMethod VoidPrefix = new HarmonyMethod(typeof(ShimsContext).GetMethod(nameof(PrefixWithoutResult), BindingFlags.NonPublic | BindingFlags.Static));
+        // Harmony's own table of the detours it laid. Unpatching leaves a method detoured to a fresh
+        // copy of its IL, which for code shared by the reference-type instantiations of a generic
+        // type is one instantiation's; disposing the detour gives the method back its own code.
+        private static readonly IDictionary Detours = (IDictionary)AccessTools.Field(AccessTools.TypeByName("HarmonyLib.PatchTools"), "detours").GetValue(null);
         private static volatile ShimsContext current;
 
         private readonly object gate = new object();
@@ -43,6 +49,14 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                     current = null;
                 }
                 harmony.UnpatchAll(harmony.Id);
+                lock (Detours)
+                {
+                    foreach (var method in patched)
+                    {
+                        (Detours[method] as IDisposable)?.Dispose();
+                        Detours.Remove(method);
+                    }
+                }
                 patched.Clear();
                 allInstances.Clear();
                 perInstance.Clear();
@@ -98,11 +112,21 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
 
         private void Patch(MethodBase method)
         {
+            // The reference-type instantiations of a generic type share one body: it is patched once.
+            if (IsShared(method) && patched.Any(other => IsShared(other) && other.Module == method.Module && other.MetadataToken == method.MetadataToken))
+            {
+                return;
+            }
             if (patched.Add(method))
             {
                 var returnsVoid = method is ConstructorInfo || ((MethodInfo)method).ReturnType == typeof(void);
                 harmony.Patch(method, prefix: returnsVoid ? VoidPrefix : ResultPrefix);
             }
+        }
+
+        private static bool IsShared(MethodBase method)
+        {
+            return method.DeclaringType.IsGenericType && !method.DeclaringType.GetGenericArguments().Any(type => type.IsValueType);
         }
 
         // Harmony prefixes: returning false skips the original body. __result is written only
