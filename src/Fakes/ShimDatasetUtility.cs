@@ -60,9 +60,9 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.DatasetUtility> Constructor
         {
-            // The number is a BindingFlags mask. 20 is Instance (4) plus Public (16), which
-            // matches the SetShimPublicInstance call below.
-            [ShimMethod(".ctor", 20)]
+            // PublicInstance is a BindingFlags mask, Instance plus Public, which matches the
+            // SetShimPublicInstance call below.
+            [ShimMethod(".ctor", MethodVisibilities.PublicInstance)]
             set
             {
                 // The instance argument is null, so the detour runs for every DatasetUtility
@@ -77,7 +77,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action DeleteAllPersonRows
         {
-            // 24 is Static (8) plus Public (16). Every static member of this type uses this mask
+            // 24 is Static (8) plus Public (16). Every static member shimmed here uses this mask
             // except UpdateConnection.
             [ShimMethod("DeleteAllPersonRows", 24)]
             set

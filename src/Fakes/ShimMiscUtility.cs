@@ -56,9 +56,9 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.MiscUtility> Constructor
         {
-            // 36 is Instance (4) plus NonPublic (32). The parameterless MiscUtility constructor is
-            // not public, unlike the other shimmed constructors here.
-            [ShimMethod(".ctor", 36)]
+            // NonPublicInstance is Instance plus NonPublic. The parameterless MiscUtility
+            // constructor is not public, unlike the other shimmed constructors here.
+            [ShimMethod(".ctor", MethodVisibilities.NonPublicInstance)]
             set
             {
                 // The NonPublic setter must match the mask above. The null instance means every

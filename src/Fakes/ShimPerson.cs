@@ -87,9 +87,9 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.Person> Constructor
         {
-            // 20 is Instance (4) plus Public (16). Every Person member shimmed in this file uses
+            // PublicInstance is Instance plus Public. Every Person member shimmed in this file uses
             // this mask.
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", MethodVisibilities.PublicInstance)]
             set
             {
                 // The constructor detour is static and passes a null instance. It therefore runs
@@ -104,7 +104,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> EmailAddressGet
         {
-            [ShimMethod("get_EmailAddress", 20)]
+            [ShimMethod("get_EmailAddress", MethodVisibilities.PublicInstance)]
             set
             {
                 // Uncurrify turns the parameterless Func into one that takes the Person receiver,
@@ -120,7 +120,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> EmailAddressSetString
         {
-            [ShimMethod("set_EmailAddress", 20)]
+            [ShimMethod("set_EmailAddress", MethodVisibilities.PublicInstance)]
             set
             {
                 // For a setter, the String the detour receives is the value being assigned. The
@@ -135,7 +135,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> FirstNameGet
         {
-            [ShimMethod("get_FirstName", 20)]
+            [ShimMethod("get_FirstName", MethodVisibilities.PublicInstance)]
             set
             {
                 // Scoped to base.Instance like the other instance detours. Other Person objects
@@ -150,7 +150,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> FirstNameSetString
         {
-            [ShimMethod("set_FirstName", 20)]
+            [ShimMethod("set_FirstName", MethodVisibilities.PublicInstance)]
             set
             {
                 // The setter overload is selected by the single String in the type array. The
@@ -165,7 +165,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> IdGet
         {
-            [ShimMethod("get_Id", 20)]
+            [ShimMethod("get_Id", MethodVisibilities.PublicInstance)]
             set
             {
                 // Id is an Int32, so the generic argument, the return type and the Func result all
@@ -180,7 +180,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Int32> IdSetInt32
         {
-            [ShimMethod("set_Id", 20)]
+            [ShimMethod("set_Id", MethodVisibilities.PublicInstance)]
             set
             {
                 // The Int32 in the type array must match the Action's argument. Otherwise set_Id
@@ -195,7 +195,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> LastNameGet
         {
-            [ShimMethod("get_LastName", 20)]
+            [ShimMethod("get_LastName", MethodVisibilities.PublicInstance)]
             set
             {
                 // The method name passed is the compiler's accessor name, get_LastName, not the
@@ -210,7 +210,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> LastNameSetString
         {
-            [ShimMethod("set_LastName", 20)]
+            [ShimMethod("set_LastName", MethodVisibilities.PublicInstance)]
             set
             {
                 // The accessor name set_LastName, not the property name, is what the runtime
@@ -225,7 +225,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> PhoneNumberGet
         {
-            [ShimMethod("get_PhoneNumber", 20)]
+            [ShimMethod("get_PhoneNumber", MethodVisibilities.PublicInstance)]
             set
             {
                 // Same pattern as the other string getters. The wrapped object is the only Person
@@ -240,7 +240,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> PhoneNumberSetString
         {
-            [ShimMethod("set_PhoneNumber", 20)]
+            [ShimMethod("set_PhoneNumber", MethodVisibilities.PublicInstance)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Dordaren.SampleApp.Core.Person, global::System.String>(), typeof(global::Dordaren.SampleApp.Core.Person), base.Instance, "set_PhoneNumber", typeof(void), new global::System.Type[] { typeof(global::System.String) });
@@ -253,7 +253,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> StatusGet
         {
-            [ShimMethod("get_Status", 20)]
+            [ShimMethod("get_Status", MethodVisibilities.PublicInstance)]
             set
             {
                 // Status is typed as a String here, so the detour must return a String.
@@ -267,7 +267,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> StatusSetString
         {
-            [ShimMethod("set_Status", 20)]
+            [ShimMethod("set_Status", MethodVisibilities.PublicInstance)]
             set
             {
                 // Assigning this property replaces the previous Status setter detour for this
@@ -289,7 +289,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         {
             // These properties are static and take the Person as the delegate's first argument,
             // because there is no wrapped instance to close over.
-            [ShimMethod("get_EmailAddress", 20)]
+            [ShimMethod("get_EmailAddress", MethodVisibilities.PublicInstance)]
             set
             {
                 // The instance argument is null, so this detour reaches every Person, including
@@ -304,7 +304,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.Person, global::System.String> EmailAddressSetString
         {
-            [ShimMethod("set_EmailAddress", 20)]
+            [ShimMethod("set_EmailAddress", MethodVisibilities.PublicInstance)]
             set
             {
                 // The Action receives the Person first and the assigned String second, matching
@@ -319,7 +319,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.Person, global::System.String> FirstNameGet
         {
-            [ShimMethod("get_FirstName", 20)]
+            [ShimMethod("get_FirstName", MethodVisibilities.PublicInstance)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.Person), null, "get_FirstName", typeof(global::System.String), new global::System.Type[] {  });
@@ -332,7 +332,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.Person, global::System.String> FirstNameSetString
         {
-            [ShimMethod("set_FirstName", 20)]
+            [ShimMethod("set_FirstName", MethodVisibilities.PublicInstance)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.Person), null, "set_FirstName", typeof(void), new global::System.Type[] { typeof(global::System.String) });
@@ -345,7 +345,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.Person, global::System.Int32> IdGet
         {
-            [ShimMethod("get_Id", 20)]
+            [ShimMethod("get_Id", MethodVisibilities.PublicInstance)]
             set
             {
                 // Int32 appears as both the Func's result and the return type passed, matching
@@ -360,7 +360,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.Person, global::System.Int32> IdSetInt32
         {
-            [ShimMethod("set_Id", 20)]
+            [ShimMethod("set_Id", MethodVisibilities.PublicInstance)]
             set
             {
                 // The receiver comes first in the Action, followed by the assigned Int32. The type
@@ -375,7 +375,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.Person, global::System.String> LastNameGet
         {
-            [ShimMethod("get_LastName", 20)]
+            [ShimMethod("get_LastName", MethodVisibilities.PublicInstance)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.Person), null, "get_LastName", typeof(global::System.String), new global::System.Type[] {  });
@@ -388,7 +388,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.Person, global::System.String> LastNameSetString
         {
-            [ShimMethod("set_LastName", 20)]
+            [ShimMethod("set_LastName", MethodVisibilities.PublicInstance)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.Person), null, "set_LastName", typeof(void), new global::System.Type[] { typeof(global::System.String) });
@@ -401,7 +401,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.Person, global::System.String> PhoneNumberGet
         {
-            [ShimMethod("get_PhoneNumber", 20)]
+            [ShimMethod("get_PhoneNumber", MethodVisibilities.PublicInstance)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.Person), null, "get_PhoneNumber", typeof(global::System.String), new global::System.Type[] {  });
@@ -414,7 +414,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.Person, global::System.String> PhoneNumberSetString
         {
-            [ShimMethod("set_PhoneNumber", 20)]
+            [ShimMethod("set_PhoneNumber", MethodVisibilities.PublicInstance)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.Person), null, "set_PhoneNumber", typeof(void), new global::System.Type[] { typeof(global::System.String) });
@@ -427,7 +427,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.Person, global::System.String> StatusGet
         {
-            [ShimMethod("get_Status", 20)]
+            [ShimMethod("get_Status", MethodVisibilities.PublicInstance)]
             set
             {
                 // Applies to Status reads on all instances. A test that needs different values per
@@ -442,7 +442,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.Person, global::System.String> StatusSetString
         {
-            [ShimMethod("set_Status", 20)]
+            [ShimMethod("set_Status", MethodVisibilities.PublicInstance)]
             set
             {
                 // The Person argument tells the detour which object is being assigned, since one

@@ -78,10 +78,10 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value>The stub of the method <c>CheckCache</c>.</value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>> CheckCacheString
         {
-            // In this file, ShimMethod value 36 appears only with SetShimNonPublicInstance and 20
-            // only with SetShimPublicInstance. Keep each attribute paired with the matching call
-            // when editing.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CheckCache", 36)]
+            // In this file, NonPublicInstance appears only with SetShimNonPublicInstance and
+            // PublicInstance only with SetShimPublicInstance. Keep each attribute paired with the
+            // matching call when editing.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CheckCache", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
             set
             {
                 // Uncurrify widens the test's delegate, which takes only the string, into one that
@@ -106,7 +106,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value>The stub of the method <c>CheckCache</c>.</value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, global::Dordaren.SampleApp.Core.IPerson> CheckCacheStringInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CheckCache", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CheckCache", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
             set
             {
                 var shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.PersonManager, string, int, global::Dordaren.SampleApp.Core.IPerson>(value);
@@ -124,7 +124,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value>The stub of the method <c>CheckTheCache</c>.</value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action CheckTheCache
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CheckTheCache", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CheckTheCache", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
             set
             {
                 var shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.PersonManager>(value);
@@ -142,7 +142,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value>The stub of the method <c>.ctor</c>.</value>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.PersonManager, global::Dordaren.SampleApp.Core.IRepository<global::Dordaren.SampleApp.Core.IPerson>> ConstructorIRepositoryOfIPerson
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set
             {
                 // The constructor detour is static and registered with a null instance, so it runs
@@ -158,7 +158,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value>The stub of the method <c>Delete</c>.</value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.IPerson> DeleteIPerson
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Delete", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Delete", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set
             {
                 var shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.PersonManager, global::Dordaren.SampleApp.Core.IPerson>(value);
@@ -175,7 +175,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value>The stub of the method <c>DoSomethingPointless</c>.</value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action DoSomethingPointless
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("DoSomethingPointless", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("DoSomethingPointless", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
             set
             {
                 var shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.PersonManager>(value);
@@ -192,7 +192,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value>The stub of the method <c>GetAll</c>.</value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>> GetAll
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAll", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAll", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set
             {
                 var shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.PersonManager, global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>>(value);
@@ -210,7 +210,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value>The stub of the method <c>GetById</c>.</value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Dordaren.SampleApp.Core.IPerson> GetByIdInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetById", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetById", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set
             {
                 var shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.PersonManager, int, global::Dordaren.SampleApp.Core.IPerson>(value);
@@ -228,7 +228,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value>The stub of the method <c>Save</c>.</value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.IPerson> SaveIPerson
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Save", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Save", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set
             {
                 var shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.PersonManager, global::Dordaren.SampleApp.Core.IPerson>(value);
@@ -251,7 +251,7 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value>The stub of the method <c>CheckCache</c>.</value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.PersonManager, string, global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>> CheckCacheString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CheckCache", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CheckCache", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
                 set
                 {
                     // No Uncurrify is needed here. The delegate already takes the PersonManager as
@@ -269,7 +269,7 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value>The stub of the method <c>CheckCache</c>.</value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.PersonManager, string, int, global::Dordaren.SampleApp.Core.IPerson> CheckCacheStringInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CheckCache", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CheckCache", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
                 set
                 {
                     var shim = value;
@@ -285,7 +285,7 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value>The stub of the method <c>CheckTheCache</c>.</value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.PersonManager> CheckTheCache
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CheckTheCache", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CheckTheCache", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
                 set
                 {
                     var shim = value;
@@ -298,7 +298,7 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value>The stub of the method <c>Delete</c>.</value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.PersonManager, global::Dordaren.SampleApp.Core.IPerson> DeleteIPerson
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Delete", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Delete", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set
                 {
                     var shim = value;
@@ -313,7 +313,7 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value>The stub of the method <c>DoSomethingPointless</c>.</value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.PersonManager> DoSomethingPointless
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("DoSomethingPointless", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("DoSomethingPointless", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
                 set
                 {
                     var shim = value;
@@ -326,7 +326,7 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value>The stub of the method <c>GetAll</c>.</value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.PersonManager, global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>> GetAll
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAll", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAll", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set
                 {
                     var shim = value;
@@ -339,7 +339,7 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value>The stub of the method <c>GetById</c>.</value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.PersonManager, int, global::Dordaren.SampleApp.Core.IPerson> GetByIdInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetById", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetById", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set
                 {
                     var shim = value;
@@ -355,7 +355,7 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value>The stub of the method <c>Save</c>.</value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.PersonManager, global::Dordaren.SampleApp.Core.IPerson> SaveIPerson
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Save", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Save", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set
                 {
                     var shim = value;

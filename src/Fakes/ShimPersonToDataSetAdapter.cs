@@ -73,7 +73,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value>The stub of the method <c>.ctor</c>.</value>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.PersonToDataSetAdapter> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set
             {
                 // The detour is static with a null instance, so every PersonToDataSetAdapter
@@ -88,7 +88,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value>The stub of the method <c>Adapt</c>.</value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.IPerson, global::Dordaren.SampleApp.Core.WebTestingDataSet.PersonRow> AdaptIPersonWebTestingDataSetPersonRow
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set
             {
                 // Uncurrify lets the test supply a delegate without the adapter parameter; the
@@ -107,7 +107,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value>The stub of the method <c>Adapt</c>.</value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.IPerson, global::Dordaren.SampleApp.Core.WebTestingDataSet.PersonRow, bool> AdaptIPersonWebTestingDataSetPersonRowBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set
             {
                 var shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.PersonToDataSetAdapter, global::Dordaren.SampleApp.Core.IPerson, global::Dordaren.SampleApp.Core.WebTestingDataSet.PersonRow, bool>(value);
@@ -123,7 +123,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <remarks>This method is used to set shim delegate of the method <c>Adapt</c>.</remarks>
         /// <typeparam name="T">Type parameter for generic method.</typeparam>
         /// <param name="shim">The shim of method <c>Adapt</c>.</param>
-        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", 20)]
+        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
         public void AdaptOf1WebTestingDataSetPersonDataTableIListOfIPerson<T>(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.WebTestingDataSet.PersonDataTable, global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>> shim)
         where T : global::Dordaren.SampleApp.Core.IPerson, new()
         {
@@ -146,7 +146,7 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value>The stub of the method <c>Adapt</c>.</value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.WebTestingDataSet.PersonRow, global::Dordaren.SampleApp.Core.IPerson> AdaptWebTestingDataSetPersonRowIPerson
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set
             {
                 var shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.PersonToDataSetAdapter, global::Dordaren.SampleApp.Core.WebTestingDataSet.PersonRow, global::Dordaren.SampleApp.Core.IPerson>(value);
@@ -170,7 +170,7 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value>The stub of the method <c>Adapt</c>.</value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.PersonToDataSetAdapter, global::Dordaren.SampleApp.Core.IPerson, global::Dordaren.SampleApp.Core.WebTestingDataSet.PersonRow> AdaptIPersonWebTestingDataSetPersonRow
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set
                 {
                     // A null instance hooks this Adapt overload on every adapter, and the delegate
@@ -185,7 +185,7 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value>The stub of the method <c>Adapt</c>.</value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.PersonToDataSetAdapter, global::Dordaren.SampleApp.Core.IPerson, global::Dordaren.SampleApp.Core.WebTestingDataSet.PersonRow, bool> AdaptIPersonWebTestingDataSetPersonRowBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set
                 {
                     var shim = value;
@@ -197,7 +197,7 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <remarks>This method is used to set shim delegate of the method <c>Adapt</c>.</remarks>
             /// <typeparam name="T">Type parameter for generic method.</typeparam>
             /// <param name="shim">The shim of method <c>Adapt</c>.</param>
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             public static void AdaptOf1WebTestingDataSetPersonDataTableIListOfIPerson<T>(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.PersonToDataSetAdapter, global::Dordaren.SampleApp.Core.WebTestingDataSet.PersonDataTable, global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>> shim)
             where T : global::Dordaren.SampleApp.Core.IPerson, new()
             {
@@ -215,7 +215,7 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value>The stub of the method <c>Adapt</c>.</value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.PersonToDataSetAdapter, global::Dordaren.SampleApp.Core.WebTestingDataSet.PersonRow, global::Dordaren.SampleApp.Core.IPerson> AdaptWebTestingDataSetPersonRowIPerson
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Adapt", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set
                 {
                     var shim = value;

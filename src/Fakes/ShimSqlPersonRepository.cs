@@ -90,20 +90,20 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value> The delegate to use. </value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter> CleanupPersonTableAdapter
         {
-            // Every member tagged 36 here is paired with a SetShimNonPublicInstance call, and
-            // every member tagged 20 with a SetShimPublicInstance call. Keep the tag and the call
-            // kind in step when editing.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Cleanup", 36)] set
+            // Every member tagged NonPublicInstance here is paired with a SetShimNonPublicInstance
+            // call, and every member tagged PublicInstance with a SetShimPublicInstance call. Keep
+            // the tag and the call kind in step when editing.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Cleanup", MethodVisibilities.NonPublicInstance)] set
             {
                 // Uncurrify turns the test's delegate, which omits the receiver, into one that
                 // takes the repository as its first argument, because the shim runtime always
                 // passes the intercepted object first.
-                FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter> ___target_delegate = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter>(value);
+                FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter> detour = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter>(value);
                 // Cleanup is non-public, so it is registered with SetShimNonPublicInstance. The
                 // name "Cleanup" and the exact parameter type array pick one overload. Changing
                 // the array to match the two-argument form would silently redirect this shim to
                 // the other Cleanup.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "Cleanup", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(detour, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "Cleanup", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter)});
             }
         }
         #endregion
@@ -115,17 +115,17 @@ namespace Dordaren.SampleApp.Core.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter, global::System.Data.SqlClient.SqlConnection> CleanupPersonTableAdapterSqlConnection
         {
             // This overload is told apart from the one-argument Cleanup only by the property name
-            // and the type array below. The attribute carries just the method name.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Cleanup", 36)] set
+            // and the type array below. The attribute carries just the method name and visibility.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Cleanup", MethodVisibilities.NonPublicInstance)] set
             {
                 // The two Cleanup overloads share a name, so the parameter type array is the only
                 // thing that tells them apart in the lookup. The order must be the table adapter
                 // first, then the connection.
-                FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter, global::System.Data.SqlClient.SqlConnection> ___target_delegate = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter, global::System.Data.SqlClient.SqlConnection>(value);
+                FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter, global::System.Data.SqlClient.SqlConnection> detour = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter, global::System.Data.SqlClient.SqlConnection>(value);
                 // Passing base.Instance limits the replacement to the one repository this shim
                 // wraps. Other repositories keep their own behaviour unless AllInstances or
                 // Behavior says otherwise.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "Cleanup", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter), typeof(global::System.Data.SqlClient.SqlConnection)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(detour, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "Cleanup", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter), typeof(global::System.Data.SqlClient.SqlConnection)});
             }
         }
         #endregion
@@ -139,7 +139,7 @@ namespace Dordaren.SampleApp.Core.Fakes
             // This property is static, not per instance. No object exists yet when a constructor
             // runs, so the replacement can only apply to every construction of
             // SqlPersonRepository<T> for this T.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)] set
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", MethodVisibilities.PublicInstance)] set
             {
                 // A null instance makes this apply to all instances. The delegate receives the
                 // half-built repository, and an empty Type array selects the parameterless
@@ -156,13 +156,13 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value> The delegate to use. </value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.IPerson> DeleteIPerson
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Delete", 20)] set
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Delete", MethodVisibilities.PublicInstance)] set
             {
                 // Delete is public, so it goes through SetShimPublicInstance. The receiver is
                 // added by Uncurrify so the stored delegate matches the instance-method shape the
                 // runtime calls.
-                FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson> ___target_delegate = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "Delete", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.IPerson)});
+                FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson> detour = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(detour, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "Delete", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.IPerson)});
             }
         }
         #endregion
@@ -173,15 +173,15 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value> The delegate to use. </value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>> GetAll
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAll", 20)] set
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAll", MethodVisibilities.PublicInstance)] set
             {
                 // GetAll takes no arguments, so the uncurried delegate has the repository as its
                 // only input and the person list as its result.
-                FakesDelegates.Func<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>> ___target_delegate = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>>(value);
+                FakesDelegates.Func<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>> detour = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>>(value);
                 // An empty Type array selects the parameterless GetAll. The declared return type
                 // must match exactly, IList of IPerson, not IList of T, or the lookup finds no
                 // method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "GetAll", typeof(global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>), new Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(detour, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "GetAll", typeof(global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>), new Type[] {});
             }
         }
         #endregion
@@ -192,14 +192,14 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value> The delegate to use. </value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Dordaren.SampleApp.Core.IPerson> GetByIdInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetById", 20)] set
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetById", MethodVisibilities.PublicInstance)] set
             {
                 // The int parameter stays in second place after the receiver, so a test's lambda
                 // sees only the id it was asked for.
-                FakesDelegates.Func<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, int, global::Dordaren.SampleApp.Core.IPerson> ___target_delegate = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, int, global::Dordaren.SampleApp.Core.IPerson>(value);
+                FakesDelegates.Func<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, int, global::Dordaren.SampleApp.Core.IPerson> detour = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, int, global::Dordaren.SampleApp.Core.IPerson>(value);
                 // The return type is IPerson, not T, matching the repository's declared signature.
                 // A test may return any IPerson, including one whose type is not T.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "GetById", typeof(global::Dordaren.SampleApp.Core.IPerson), new[] {typeof(int)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(detour, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "GetById", typeof(global::Dordaren.SampleApp.Core.IPerson), new[] {typeof(int)});
             }
         }
         #endregion
@@ -210,14 +210,14 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value> The delegate to use. </value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.IPerson> InsertIPerson
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Insert", 36)] set
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Insert", MethodVisibilities.NonPublicInstance)] set
             {
                 // Insert is non-public, so tests can only change it through this shim. The public
                 // surface shown here has no other way in.
-                FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson> ___target_delegate = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson>(value);
+                FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson> detour = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson>(value);
                 // Insert and Update both take a single IPerson. They are kept apart only by the
                 // method name passed here.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "Insert", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.IPerson)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(detour, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "Insert", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.IPerson)});
             }
         }
         #endregion
@@ -228,15 +228,15 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value> The delegate to use. </value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.IPerson> SaveIPerson
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Save", 20)] set
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Save", MethodVisibilities.PublicInstance)] set
             {
                 // This is the public Save. It shares its name with the non-public
                 // Save(WebTestingDataSet), and the parameter type array below is what picks this
                 // one.
-                FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson> ___target_delegate = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson>(value);
+                FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson> detour = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson>(value);
                 // The IPerson in the type array selects this overload. Swapping it for
-                // WebTestingDataSet would replace the non-public Save instead.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "Save", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.IPerson)});
+                // WebTestingDataSet would find no method, as that Save is non-public.
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(detour, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "Save", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.IPerson)});
             }
         }
         #endregion
@@ -247,14 +247,14 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value> The delegate to use. </value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.WebTestingDataSet> SaveWebTestingDataSet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Save", 36)] set
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Save", MethodVisibilities.NonPublicInstance)] set
             {
                 // This is the non-public Save overload that takes the whole data set. Replacing
                 // only the public Save(IPerson) leaves this one as it was.
-                FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSet> ___target_delegate = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSet>(value);
+                FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSet> detour = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSet>(value);
                 // The WebTestingDataSet parameter type is what separates this from the public
                 // Save(IPerson) of the same name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "Save", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.WebTestingDataSet)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(detour, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "Save", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.WebTestingDataSet)});
             }
         }
         #endregion
@@ -265,14 +265,14 @@ namespace Dordaren.SampleApp.Core.Fakes
         /// <value> The delegate to use. </value>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.IPerson> UpdateIPerson
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Update", 36)] set
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Update", MethodVisibilities.NonPublicInstance)] set
             {
                 // Update, like Insert, is non-public and takes an IPerson, so it is registered
                 // through the non-public path.
-                FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson> ___target_delegate = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson>(value);
+                FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson> detour = FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson>(value);
                 // The name "Update" with a one-IPerson signature selects the method. A different
                 // signature in the real class would make this lookup miss.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "Update", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.IPerson)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(detour, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), base.Instance, "Update", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.IPerson)});
             }
         }
         #endregion
@@ -289,15 +289,14 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value> The delegate to use. </value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter> CleanupPersonTableAdapter
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Cleanup", 36)] set
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Cleanup", MethodVisibilities.NonPublicInstance)] set
                 {
                     // Here the delegate already takes the repository as its first argument, so no
                     // Uncurrify is needed. The test code itself decides which object each call
                     // came from.
-                    FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter> ___target_delegate = value;
                     // A null instance means the replacement covers every SqlPersonRepository<T>
                     // object, including ones created after this is set.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "Cleanup", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "Cleanup", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter)});
                 }
             }
             #endregion
@@ -308,14 +307,13 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value> The delegate to use. </value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter, global::System.Data.SqlClient.SqlConnection> CleanupPersonTableAdapterSqlConnection
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Cleanup", 36)] set
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Cleanup", MethodVisibilities.NonPublicInstance)] set
                 {
                     // The same order rule holds as for the per-instance form: repository, then
                     // table adapter, then connection.
-                    FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter, global::System.Data.SqlClient.SqlConnection> ___target_delegate = value;
                     // This covers all instances and picks the two-argument Cleanup by its exact
                     // type array.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "Cleanup", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter), typeof(global::System.Data.SqlClient.SqlConnection)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "Cleanup", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter), typeof(global::System.Data.SqlClient.SqlConnection)});
                 }
             }
             #endregion
@@ -326,13 +324,12 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value> The delegate to use. </value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson> DeleteIPerson
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Delete", 20)] set
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Delete", MethodVisibilities.PublicInstance)] set
                 {
                     // Every Delete on any repository of this T goes to this delegate. A
                     // per-instance setting on one object is a separate registration.
-                    FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson> ___target_delegate = value;
                     // This uses the public registration, matching the public Delete it replaces.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "Delete", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.IPerson)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "Delete", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.IPerson)});
                 }
             }
             #endregion
@@ -343,13 +340,12 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value> The delegate to use. </value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>> GetAll
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAll", 20)] set
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAll", MethodVisibilities.PublicInstance)] set
                 {
                     // The delegate gets the calling repository, so one lambda can answer
                     // differently per object.
-                    FakesDelegates.Func<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>> ___target_delegate = value;
                     // An empty type array and an exact IList of IPerson return type select GetAll.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "GetAll", typeof(global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>), new Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "GetAll", typeof(global::System.Collections.Generic.IList<global::Dordaren.SampleApp.Core.IPerson>), new Type[] {});
                 }
             }
             #endregion
@@ -360,13 +356,12 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value> The delegate to use. </value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, int, global::Dordaren.SampleApp.Core.IPerson> GetByIdInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetById", 20)] set
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetById", MethodVisibilities.PublicInstance)] set
                 {
                     // The repository comes first, then the id.
-                    FakesDelegates.Func<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, int, global::Dordaren.SampleApp.Core.IPerson> ___target_delegate = value;
                     // The return type is IPerson, so the lambda may return null or any IPerson
                     // implementation.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "GetById", typeof(global::Dordaren.SampleApp.Core.IPerson), new[] {typeof(int)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "GetById", typeof(global::Dordaren.SampleApp.Core.IPerson), new[] {typeof(int)});
                 }
             }
             #endregion
@@ -377,13 +372,12 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value> The delegate to use. </value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson> InsertIPerson
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Insert", 36)] set
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Insert", MethodVisibilities.NonPublicInstance)] set
                 {
                     // This replaces the non-public Insert for every instance of this T.
-                    FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson> ___target_delegate = value;
                     // The name and the single IPerson parameter pick Insert rather than Update,
                     // which has the same parameter list.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "Insert", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.IPerson)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "Insert", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.IPerson)});
                 }
             }
             #endregion
@@ -394,14 +388,13 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value> The delegate to use. </value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson> SaveIPerson
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Save", 20)] set
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Save", MethodVisibilities.PublicInstance)] set
                 {
                     // This replaces the public Save(IPerson) for all instances. The data-set Save
                     // is untouched.
-                    FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson> ___target_delegate = value;
                     // The IPerson type array keeps this registration off the non-public Save
                     // overload.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "Save", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.IPerson)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "Save", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.IPerson)});
                 }
             }
             #endregion
@@ -412,12 +405,11 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value> The delegate to use. </value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSet> SaveWebTestingDataSet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Save", 36)] set
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Save", MethodVisibilities.NonPublicInstance)] set
                 {
                     // This covers the non-public data-set Save for all instances.
-                    FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.WebTestingDataSet> ___target_delegate = value;
                     // The WebTestingDataSet type array selects this overload by signature.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "Save", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.WebTestingDataSet)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "Save", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.WebTestingDataSet)});
                 }
             }
             #endregion
@@ -428,12 +420,11 @@ namespace Dordaren.SampleApp.Core.Fakes
             /// <value> The delegate to use. </value>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson> UpdateIPerson
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Update", 36)] set
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Update", MethodVisibilities.NonPublicInstance)] set
                 {
                     // This covers the non-public Update for every instance of this T.
-                    FakesDelegates.Action<global::Dordaren.SampleApp.Core.SqlPersonRepository<T>, global::Dordaren.SampleApp.Core.IPerson> ___target_delegate = value;
                     // Update is told apart from Insert only by this method name.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___target_delegate, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "Update", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.IPerson)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.SqlPersonRepository<T>), null, "Update", typeof(void), new[] {typeof(global::Dordaren.SampleApp.Core.IPerson)});
                 }
             }
             #endregion

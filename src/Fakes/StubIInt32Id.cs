@@ -65,48 +65,48 @@ namespace Dordaren.SampleApp.Core.Fakes
                 // holder and fall through to the behaviour's Result.
                 AttachBackingFieldToId();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> d;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> accessor;
                 // The bound delegate is built only when an observer exists. The observer is told
                 // before any test delegate runs, so an access is still recorded when that delegate
                 // throws.
                 if ((observer != null))
                 {
-                    d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Dordaren.SampleApp.Core.IInt32Id), "Id", true, typeof(int))));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IInt32Id), d);
+                    accessor = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Dordaren.SampleApp.Core.IInt32Id), "Id", true, typeof(int))));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IInt32Id), accessor);
                 }
                 // Copied to a local so the null check and the call use the same delegate, even if
                 // the field is reset in between.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> fh = IdGet;
-                if ((fh != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> fake = IdGet;
+                if ((fake != null))
                 {
-                    return fh();
+                    return fake();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // With no delegate and no holder, the behaviour decides the value and is given
                 // this accessor's name.
-                return b.Result<StubIInt32Id, int>(this, "Dordaren.SampleApp.Core.IInt32Id.get_Id");
+                return behavior.Result<StubIInt32Id, int>(this, "Dordaren.SampleApp.Core.IInt32Id.get_Id");
             }
             set
             {
                 AttachBackingFieldToId();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> d;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> accessor;
                 if ((observer != null))
                 {
-                    d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Dordaren.SampleApp.Core.IInt32Id), "Id", false, typeof(int))));
+                    accessor = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Dordaren.SampleApp.Core.IInt32Id), "Id", false, typeof(int))));
                     // Unlike the getter, the observer also receives the value being written.
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IInt32Id), d, value);
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IInt32Id), accessor, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> fh = IdSetInt32;
-                if ((fh != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> fake = IdSetInt32;
+                if ((fake != null))
                 {
-                    fh(value);
+                    fake(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // With no delegate, the written value is not kept by this stub. The behaviour
                 // receives the call by name, but not the value.
-                b.VoidResult<StubIInt32Id>(this, "Dordaren.SampleApp.Core.IInt32Id.set_Id");
+                behavior.VoidResult<StubIInt32Id>(this, "Dordaren.SampleApp.Core.IInt32Id.set_Id");
             }
         }
     }

@@ -63,27 +63,27 @@ namespace Dordaren.SampleApp.Core.Fakes
                 // skip the holder and go to the behaviour's Result.
                 AttachBackingFieldToEmailAddress();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> accessor;
                 // The observer is told before the test delegate runs, so an access is recorded
                 // even when that delegate throws. The bound delegate is created only when an
                 // observer is present.
                 if ((observer != null))
                 {
-                    d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "EmailAddress", true, typeof(string))));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), d);
+                    accessor = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "EmailAddress", true, typeof(string))));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), accessor);
                 }
                 // A single read into a local keeps the null check and the call on the same
                 // delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fh = EmailAddressGet;
-                if ((fh != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fake = EmailAddressGet;
+                if ((fake != null))
                 {
-                    return fh();
+                    return fake();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only when no delegate was set and the behaviour supplied no backing
                 // value. The result then depends entirely on the behaviour, which is given the
                 // accessor's full name.
-                return b.Result<StubIPerson, string>(this, "Dordaren.SampleApp.Core.IPerson.get_EmailAddress");
+                return behavior.Result<StubIPerson, string>(this, "Dordaren.SampleApp.Core.IPerson.get_EmailAddress");
             }
             set
             {
@@ -91,23 +91,23 @@ namespace Dordaren.SampleApp.Core.Fakes
                 // rather than going to the behaviour.
                 AttachBackingFieldToEmailAddress();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> d;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> accessor;
                 if ((observer != null))
                 {
-                    d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "EmailAddress", false, typeof(string))));
+                    accessor = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "EmailAddress", false, typeof(string))));
                     // The observer receives the written value along with the bound setter.
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), d, value);
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), accessor, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fh = EmailAddressSetString;
-                if ((fh != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fake = EmailAddressSetString;
+                if ((fake != null))
                 {
-                    fh(value);
+                    fake(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // With no setter delegate, the value is not stored anywhere in this stub. Only the
                 // observer saw it.
-                b.VoidResult<StubIPerson>(this, "Dordaren.SampleApp.Core.IPerson.set_EmailAddress");
+                behavior.VoidResult<StubIPerson>(this, "Dordaren.SampleApp.Core.IPerson.set_EmailAddress");
             }
         }
         #endregion Stub IPerson.EmailAddress
@@ -148,43 +148,43 @@ namespace Dordaren.SampleApp.Core.Fakes
                 // Attach first, so a behaviour-supplied value is seen on the very first read.
                 AttachBackingFieldToFirstName();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> accessor;
                 // Notification precedes the delegate call, and costs nothing when no observer is
                 // set.
                 if ((observer != null))
                 {
-                    d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "FirstName", true, typeof(string))));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), d);
+                    accessor = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "FirstName", true, typeof(string))));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), accessor);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fh = FirstNameGet;
-                if ((fh != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fake = FirstNameGet;
+                if ((fake != null))
                 {
-                    return fh();
+                    return fake();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Fallback when neither a test delegate nor a holder exists.
-                return b.Result<StubIPerson, string>(this, "Dordaren.SampleApp.Core.IPerson.get_FirstName");
+                return behavior.Result<StubIPerson, string>(this, "Dordaren.SampleApp.Core.IPerson.get_FirstName");
             }
             set
             {
                 // Attaching here lets a write made before any read go into the holder.
                 AttachBackingFieldToFirstName();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> d;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> accessor;
                 if ((observer != null))
                 {
-                    d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "FirstName", false, typeof(string))));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), d, value);
+                    accessor = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "FirstName", false, typeof(string))));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), accessor, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fh = FirstNameSetString;
-                if ((fh != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fake = FirstNameSetString;
+                if ((fake != null))
                 {
-                    fh(value);
+                    fake(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The written value is dropped unless a delegate handles it.
-                b.VoidResult<StubIPerson>(this, "Dordaren.SampleApp.Core.IPerson.set_FirstName");
+                behavior.VoidResult<StubIPerson>(this, "Dordaren.SampleApp.Core.IPerson.set_FirstName");
             }
         }
         #endregion Stub IPerson.FirstName
@@ -231,44 +231,44 @@ namespace Dordaren.SampleApp.Core.Fakes
                 // Attach before IdGet is read, or the first read bypasses the holder.
                 AttachBackingFieldToId();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> d;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> accessor;
                 // The observer is told under IInt32Id, not IPerson, because Id is an IInt32Id
                 // member.
                 if ((observer != null))
                 {
-                    d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Dordaren.SampleApp.Core.IInt32Id), "Id", true, typeof(int))));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IInt32Id), d);
+                    accessor = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Dordaren.SampleApp.Core.IInt32Id), "Id", true, typeof(int))));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IInt32Id), accessor);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> fh = IdGet;
-                if ((fh != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> fake = IdGet;
+                if ((fake != null))
                 {
-                    return fh();
+                    return fake();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The behaviour is given StubIPerson as the stub type here, even though the member
                 // belongs to IInt32Id.
-                return b.Result<StubIPerson, int>(this, "Dordaren.SampleApp.Core.IInt32Id.get_Id");
+                return behavior.Result<StubIPerson, int>(this, "Dordaren.SampleApp.Core.IInt32Id.get_Id");
             }
             set
             {
                 // A write before any read can also establish the holder.
                 AttachBackingFieldToId();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> d;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> accessor;
                 if ((observer != null))
                 {
-                    d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Dordaren.SampleApp.Core.IInt32Id), "Id", false, typeof(int))));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IInt32Id), d, value);
+                    accessor = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Dordaren.SampleApp.Core.IInt32Id), "Id", false, typeof(int))));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IInt32Id), accessor, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> fh = IdSetInt32;
-                if ((fh != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> fake = IdSetInt32;
+                if ((fake != null))
                 {
-                    fh(value);
+                    fake(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // No delegate means the written Id is not kept.
-                b.VoidResult<StubIPerson>(this, "Dordaren.SampleApp.Core.IInt32Id.set_Id");
+                behavior.VoidResult<StubIPerson>(this, "Dordaren.SampleApp.Core.IInt32Id.set_Id");
             }
         }
         
@@ -307,42 +307,42 @@ namespace Dordaren.SampleApp.Core.Fakes
                 // Attach must precede the copy of LastNameGet.
                 AttachBackingFieldToLastName();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> accessor;
                 // The observer is notified ahead of the delegate call.
                 if ((observer != null))
                 {
-                    d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "LastName", true, typeof(string))));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), d);
+                    accessor = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "LastName", true, typeof(string))));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), accessor);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fh = LastNameGet;
-                if ((fh != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fake = LastNameGet;
+                if ((fake != null))
                 {
-                    return fh();
+                    return fake();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Used only when there is neither a test delegate nor a holder.
-                return b.Result<StubIPerson, string>(this, "Dordaren.SampleApp.Core.IPerson.get_LastName");
+                return behavior.Result<StubIPerson, string>(this, "Dordaren.SampleApp.Core.IPerson.get_LastName");
             }
             set
             {
                 // A first write can create the holder too.
                 AttachBackingFieldToLastName();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> d;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> accessor;
                 if ((observer != null))
                 {
-                    d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "LastName", false, typeof(string))));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), d, value);
+                    accessor = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "LastName", false, typeof(string))));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), accessor, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fh = LastNameSetString;
-                if ((fh != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fake = LastNameSetString;
+                if ((fake != null))
                 {
-                    fh(value);
+                    fake(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Without a delegate the value is not retained.
-                b.VoidResult<StubIPerson>(this, "Dordaren.SampleApp.Core.IPerson.set_LastName");
+                behavior.VoidResult<StubIPerson>(this, "Dordaren.SampleApp.Core.IPerson.set_LastName");
             }
         }
         #endregion Stub IPerson.LastName
@@ -383,42 +383,42 @@ namespace Dordaren.SampleApp.Core.Fakes
                 // first read.
                 AttachBackingFieldToPhoneNumber();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> accessor;
                 // The observer records the read before the delegate runs.
                 if ((observer != null))
                 {
-                    d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "PhoneNumber", true, typeof(string))));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), d);
+                    accessor = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "PhoneNumber", true, typeof(string))));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), accessor);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fh = PhoneNumberGet;
-                if ((fh != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fake = PhoneNumberGet;
+                if ((fake != null))
                 {
-                    return fh();
+                    return fake();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Fallback to the behaviour when nothing else supplies a value.
-                return b.Result<StubIPerson, string>(this, "Dordaren.SampleApp.Core.IPerson.get_PhoneNumber");
+                return behavior.Result<StubIPerson, string>(this, "Dordaren.SampleApp.Core.IPerson.get_PhoneNumber");
             }
             set
             {
                 // A write before any read can create the holder.
                 AttachBackingFieldToPhoneNumber();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> d;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> accessor;
                 if ((observer != null))
                 {
-                    d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "PhoneNumber", false, typeof(string))));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), d, value);
+                    accessor = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "PhoneNumber", false, typeof(string))));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), accessor, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fh = PhoneNumberSetString;
-                if ((fh != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fake = PhoneNumberSetString;
+                if ((fake != null))
                 {
-                    fh(value);
+                    fake(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The value is discarded unless a delegate handles it.
-                b.VoidResult<StubIPerson>(this, "Dordaren.SampleApp.Core.IPerson.set_PhoneNumber");
+                behavior.VoidResult<StubIPerson>(this, "Dordaren.SampleApp.Core.IPerson.set_PhoneNumber");
             }
         }
         #endregion Stub IPerson.PhoneNumber
@@ -458,43 +458,43 @@ namespace Dordaren.SampleApp.Core.Fakes
                 // Attach first, or the first read skips the holder.
                 AttachBackingFieldToStatus();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> accessor;
                 // The observer is told before the delegate runs, so throwing delegates are still
                 // recorded.
                 if ((observer != null))
                 {
-                    d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "Status", true, typeof(string))));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), d);
+                    accessor = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "Status", true, typeof(string))));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), accessor);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fh = StatusGet;
-                if ((fh != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fake = StatusGet;
+                if ((fake != null))
                 {
-                    return fh();
+                    return fake();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The behaviour gives the result when there is no delegate and no holder.
-                return b.Result<StubIPerson, string>(this, "Dordaren.SampleApp.Core.IPerson.get_Status");
+                return behavior.Result<StubIPerson, string>(this, "Dordaren.SampleApp.Core.IPerson.get_Status");
             }
             set
             {
                 // Attaching on write lets an early set be stored.
                 AttachBackingFieldToStatus();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> d;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> accessor;
                 if ((observer != null))
                 {
-                    d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "Status", false, typeof(string))));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), d, value);
+                    accessor = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.IPerson), "Status", false, typeof(string))));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.IPerson), accessor, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fh = StatusSetString;
-                if ((fh != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fake = StatusSetString;
+                if ((fake != null))
                 {
-                    fh(value);
+                    fake(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // With no delegate, the written Status is not stored.
-                b.VoidResult<StubIPerson>(this, "Dordaren.SampleApp.Core.IPerson.set_Status");
+                behavior.VoidResult<StubIPerson>(this, "Dordaren.SampleApp.Core.IPerson.set_Status");
             }
         }
         #endregion Stub IPerson.Status
