@@ -54,10 +54,9 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of Trade.Trade()</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Trade> Constructor {
-            // The second argument is a set of reflection binding flags. 36 is Instance (4) plus
-            // NonPublic (32), which matches the non-public call below. Public members here use 20,
-            // which is Instance (4) plus Public (16).
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            // The second argument gives the member's visibility. NonPublicInstance matches the
+            // non-public call below. Public members here use PublicInstance.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
             set {
                 // The instance is null because no object exists before construction runs. The shim
                 // therefore applies to every parameterless construction of Trade while it is set.
@@ -67,9 +66,9 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of Trade.Trade(TradeType, String, Int32)</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Trade, TradeType, String, Int32> ConstructorTradeTypeStringInt32 {
-            // 20 marks a public instance member. That selects the public three-argument
+            // PublicInstance marks a public instance member: the public three-argument
             // constructor rather than the non-public parameterless one.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 // After typeof(void), the types list TradeType, String and Int32 in the
                 // constructor's parameter order. Any other order or type names a different
@@ -82,7 +81,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<String> IdGet {
             // The name and flags must stay in step with the call below. get_Id is the accessor
             // name C# gives the Id getter.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Id", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Id", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 // Uncurrify turns the parameterless delegate into one that takes the Trade as its
                 // first argument. Passing Instance limits the shim to this one object, while
@@ -93,7 +92,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of Trade.IsExecuted</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Boolean> IsExecutedGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsExecuted", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsExecuted", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Trade, Boolean>(value), typeof(global::Dordaren.SampleApp.Core.TradingSystem.Trade), Instance, "get_IsExecuted", typeof(bool));
             }
@@ -101,7 +100,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of Trade.IsExecuted</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Boolean> IsExecutedSetBoolean {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsExecuted", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsExecuted", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 // A setter returns nothing, so typeof(void) comes first. The value's type follows
                 // as the only parameter type.
@@ -111,7 +110,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of Trade.Shares</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Int32> SharesGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Shares", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Shares", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 // The return type must be int, the property's exact type, or the getter is not
                 // matched.
@@ -121,7 +120,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of Trade.Shares</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Int32> SharesSetInt32 {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Shares", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Shares", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 // The delegate receives only the new share count; the Trade it applies to is fixed
                 // by Instance.
@@ -131,7 +130,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of Trade.Symbol</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<String> SymbolGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Symbol", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Symbol", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Trade, String>(value), typeof(global::Dordaren.SampleApp.Core.TradingSystem.Trade), Instance, "get_Symbol", typeof(string));
             }
@@ -139,7 +138,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of Trade.Symbol</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<String> SymbolSetString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Symbol", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Symbol", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Trade, String>(value), typeof(global::Dordaren.SampleApp.Core.TradingSystem.Trade), Instance, "set_Symbol", typeof(void), typeof(String));
             }
@@ -147,7 +146,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of Trade.Type</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TradeType> TypeGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Type", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Type", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 // The return type names TradeType in full. It must be the property's declared type
                 // for the getter to be found.
@@ -157,7 +156,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of Trade.Type</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TradeType> TypeSetTradeType {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Type", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Type", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Trade, TradeType>(value), typeof(global::Dordaren.SampleApp.Core.TradingSystem.Trade), Instance, "set_Type", typeof(void), typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeType));
             }
@@ -170,7 +169,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of Trade.Id</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Trade, String> IdGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Id", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Id", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set {
                     // A null instance makes this apply to every Trade. The delegate receives the
                     // Trade being called, so one shim can answer differently per object.
@@ -180,7 +179,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of Trade.IsExecuted</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Trade, Boolean> IsExecutedGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsExecuted", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsExecuted", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Trade), null, "get_IsExecuted", typeof(bool));
                 }
@@ -188,7 +187,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of Trade.IsExecuted</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Trade, Boolean> IsExecutedSetBoolean {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsExecuted", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsExecuted", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set {
                     // The delegate gets the Trade first and the new value second, in that order.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Trade), null, "set_IsExecuted", typeof(void), typeof(Boolean));
@@ -197,7 +196,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of Trade.Shares</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Trade, Int32> SharesGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Shares", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Shares", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Trade), null, "get_Shares", typeof(int));
                 }
@@ -205,7 +204,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of Trade.Shares</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Trade, Int32> SharesSetInt32 {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Shares", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Shares", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set {
                     // Setting this replaces Shares assignment on every Trade, so code that assigns
                     // shares and reads them back sees only what the shim and the getter do.
@@ -215,7 +214,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of Trade.Symbol</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Trade, String> SymbolGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Symbol", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Symbol", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Trade), null, "get_Symbol", typeof(string));
                 }
@@ -223,7 +222,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of Trade.Symbol</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Trade, String> SymbolSetString {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Symbol", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Symbol", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Trade), null, "set_Symbol", typeof(void), typeof(String));
                 }
@@ -231,7 +230,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of Trade.Type</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Trade, TradeType> TypeGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Type", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Type", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set {
                     // Like the per-instance version, the return type must be the property's
                     // declared TradeType.
@@ -241,7 +240,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of Trade.Type</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Trade, TradeType> TypeSetTradeType {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Type", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Type", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Trade), null, "set_Type", typeof(void), typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeType));
                 }

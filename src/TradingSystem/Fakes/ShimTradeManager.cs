@@ -72,9 +72,9 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the fake constructor of type Dordaren.SampleApp.Core.TradingSystem.TradeManager.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TradeManager> Constructor {
-            // Unlike Trade's parameterless constructor, this one is public, so it takes flag 20
-            // (Instance 4 plus Public 16) and the public call below.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            // Unlike Trade's parameterless constructor, this one is public, so it takes
+            // PublicInstance and the public call below.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 // The instance is null because the object does not exist yet. Every TradeManager
                 // constructed while this is set runs the delegate instead of the constructor body.
@@ -84,7 +84,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of TradeManager.GetExecutableOrders()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.List<TradeRequest>> GetExecutableOrders {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetExecutableOrders", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetExecutableOrders", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 // The method is matched by name and by its return type List<TradeRequest>. That
                 // type must stay exactly as declared on TradeManager.
@@ -94,7 +94,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of TradeManager.GetTrade(String)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<String, Trade> GetTradeString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetTrade", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetTrade", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 // The return type Trade comes before the parameter types. String is the single
                 // argument of GetTrade.
@@ -104,9 +104,9 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of TradeManager.OrderProcessorThread</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.Thread> OrderProcessorThreadGet {
-            // 36 is Instance (4) plus NonPublic (32). The getter is not public, so the flags and
-            // the non-public call below must agree, or the accessor is not matched.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OrderProcessorThread", 36)]
+            // The getter is not public, so it takes NonPublicInstance, and the call below must be
+            // the non-public one, or the accessor is not matched.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OrderProcessorThread", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
             set {
                 // Even though the getter is non-public, the shim is still limited to this one
                 // object through Instance.
@@ -116,8 +116,9 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of TradeManager.ProcessOrders()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ProcessOrders {
-            // ProcessOrders is non-public as well, hence 36 rather than 20.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ProcessOrders", 36)]
+            // ProcessOrders is non-public as well, hence NonPublicInstance rather than
+            // PublicInstance.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ProcessOrders", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
             set {
                 // The argument-free Action is adapted to take the TradeManager as its first
                 // argument, so it can be bound to Instance.
@@ -127,7 +128,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of TradeManager.QueueTrade(Trade, Portfolio)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Trade, Portfolio> QueueTradeTradePortfolio {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("QueueTrade", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("QueueTrade", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 // The delegate receives Trade and then Portfolio, in the method's parameter order.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<TradeManager, Trade, Portfolio>(value), typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeManager), Instance, "QueueTrade", typeof(void), typeof(global::Dordaren.SampleApp.Core.TradingSystem.Trade), typeof(global::Dordaren.SampleApp.Core.TradingSystem.Portfolio));
@@ -136,7 +137,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of TradeManager.Start()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Start {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Start", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Start", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 // Start and Stop are shimmed separately. Setting only one leaves the other to the
                 // type's behavior or, with none applied, its original code.
@@ -146,7 +147,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of TradeManager.Stop()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Stop {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Stop", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Stop", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<TradeManager>(value), typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeManager), Instance, "Stop", typeof(void));
             }
@@ -154,7 +155,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of TradeManager.TradeRequests</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.List<TradeRequest>> TradeRequestsGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TradeRequests", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TradeRequests", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 // Callers read the list the delegate returns. Changes they make go to that list,
                 // not to the manager's own one.
@@ -164,7 +165,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
         
         /// <summary>Sets the shim of TradeManager.Trades</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.Dictionary<String, Trade>> TradesGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Trades", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Trades", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set {
                 // The key type String and value type Trade must match the property's Dictionary
                 // type exactly for the getter to be found.
@@ -179,7 +180,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of TradeManager.GetExecutableOrders()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TradeManager, System.Collections.Generic.List<TradeRequest>> GetExecutableOrders {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetExecutableOrders", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetExecutableOrders", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set {
                     // A null instance makes this apply to every TradeManager. The delegate
                     // receives the manager being called as its first argument.
@@ -189,7 +190,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of TradeManager.GetTrade(String)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TradeManager, String, Trade> GetTradeString {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetTrade", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetTrade", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set {
                     // The delegate takes the manager first and the String argument second, and
                     // returns the Trade.
@@ -199,17 +200,17 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of TradeManager.OrderProcessorThread</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TradeManager, System.Threading.Thread> OrderProcessorThreadGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OrderProcessorThread", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OrderProcessorThread", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
                 set {
-                    // Flags 36 and the non-public call are needed because the getter is not
-                    // public, the same as in the per-instance version.
+                    // NonPublicInstance and the non-public call are needed because the getter is
+                    // not public, the same as in the per-instance version.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeManager), null, "get_OrderProcessorThread", typeof(System.Threading.Thread));
                 }
             }
             
             /// <summary>Sets the shim for all instances of TradeManager.ProcessOrders()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TradeManager> ProcessOrders {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ProcessOrders", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ProcessOrders", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
                 set {
                     // This replaces ProcessOrders on every TradeManager, including managers
                     // created before the shim was set.
@@ -219,7 +220,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of TradeManager.QueueTrade(Trade, Portfolio)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TradeManager, Trade, Portfolio> QueueTradeTradePortfolio {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("QueueTrade", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("QueueTrade", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set {
                     // The arguments arrive as manager, Trade, Portfolio, with the instance always
                     // first.
@@ -229,7 +230,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of TradeManager.Start()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TradeManager> Start {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Start", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Start", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeManager), null, "Start", typeof(void));
                 }
@@ -237,7 +238,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of TradeManager.Stop()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TradeManager> Stop {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Stop", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Stop", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeManager), null, "Stop", typeof(void));
                 }
@@ -245,7 +246,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of TradeManager.TradeRequests</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TradeManager, System.Collections.Generic.List<TradeRequest>> TradeRequestsGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TradeRequests", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TradeRequests", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeManager), null, "get_TradeRequests", typeof(System.Collections.Generic.List<TradeRequest>));
                 }
@@ -253,7 +254,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes {
             
             /// <summary>Sets the shim for all instances of TradeManager.Trades</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TradeManager, System.Collections.Generic.Dictionary<String, Trade>> TradesGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Trades", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Trades", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeManager), null, "get_Trades", typeof(System.Collections.Generic.Dictionary<String, Trade>));
                 }

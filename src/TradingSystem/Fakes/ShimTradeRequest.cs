@@ -63,14 +63,14 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes
         {
             // The member name in this attribute and the name passed to SetShimPublicInstance below
             // must be the same member.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", MethodVisibilities.PublicInstance)]
             set
             {
                 // A null instance makes the detour apply to every constructor call. The Type array
                 // must list Portfolio, Trade and DateTime in the constructor's order, or no
                 // constructor matches. The delegate receives the object under construction first,
                 // then the three arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(global::Dordaren.SampleApp.Core.TradingSystem.Portfolio),
                         typeof(global::Dordaren.SampleApp.Core.TradingSystem.Trade),
                         typeof(global::System.DateTime)});
@@ -81,7 +81,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Execute
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Execute", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Execute", MethodVisibilities.PublicInstance)]
             set
             {
                 // Uncurrify turns the parameterless delegate into one that takes the TradeRequest
@@ -95,7 +95,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.DateTime> ExecuteAfterGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ExecuteAfter", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ExecuteAfter", MethodVisibilities.PublicInstance)]
             set
             {
                 // The accessor is get_ExecuteAfter, and the DateTime return type must match the
@@ -108,7 +108,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.DateTime> ExecuteAfterSetDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ExecuteAfter", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ExecuteAfter", MethodVisibilities.PublicInstance)]
             set
             {
                 // The setter is detoured as a void method with one DateTime parameter. The
@@ -123,7 +123,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsExecutedGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsExecuted", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsExecuted", MethodVisibilities.PublicInstance)]
             set
             {
                 // Only this instance reports the delegate's value; other TradeRequest objects keep
@@ -136,7 +136,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.TradingSystem.Portfolio> PortfolioGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Portfolio", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Portfolio", MethodVisibilities.PublicInstance)]
             set
             {
                 // Same per-instance rule as above, with Portfolio as the return type.
@@ -148,7 +148,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.TradingSystem.Trade> TradeGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Trade", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Trade", MethodVisibilities.PublicInstance)]
             set
             {
                 // Same per-instance rule as above, with Trade as the return type.
@@ -165,13 +165,13 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest> Execute
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Execute", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Execute", MethodVisibilities.PublicInstance)]
                 set
                 {
                     // A null instance detours Execute on every TradeRequest. The delegate already
                     // takes the TradeRequest as its first argument, so it is passed without
                     // Uncurrify.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest), null, "Execute", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest), null, "Execute", typeof(void), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -179,12 +179,12 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest, global::System.DateTime> ExecuteAfterGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ExecuteAfter", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ExecuteAfter", MethodVisibilities.PublicInstance)]
                 set
                 {
                     // Applies to every instance. The return type must stay DateTime to match the
                     // real getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest), null, "get_ExecuteAfter", typeof(global::System.DateTime), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest), null, "get_ExecuteAfter", typeof(global::System.DateTime), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -192,12 +192,12 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest, global::System.DateTime> ExecuteAfterSetDateTime
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ExecuteAfter", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ExecuteAfter", MethodVisibilities.PublicInstance)]
                 set
                 {
                     // Every instance's setter is replaced. The delegate gets the target object and
                     // the assigned value.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest), null, "set_ExecuteAfter", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest), null, "set_ExecuteAfter", typeof(void), new global::System.Type[] {
                             typeof(global::System.DateTime)});
                 }
             }
@@ -206,11 +206,11 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest, bool> IsExecutedGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsExecuted", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsExecuted", MethodVisibilities.PublicInstance)]
                 set
                 {
                     // Every TradeRequest reports the delegate's result for IsExecuted.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest), null, "get_IsExecuted", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest), null, "get_IsExecuted", typeof(bool), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -218,11 +218,11 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest, global::Dordaren.SampleApp.Core.TradingSystem.Portfolio> PortfolioGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Portfolio", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Portfolio", MethodVisibilities.PublicInstance)]
                 set
                 {
                     // Every TradeRequest returns the delegate's Portfolio.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest), null, "get_Portfolio", typeof(global::Dordaren.SampleApp.Core.TradingSystem.Portfolio), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest), null, "get_Portfolio", typeof(global::Dordaren.SampleApp.Core.TradingSystem.Portfolio), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -230,11 +230,11 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest, global::Dordaren.SampleApp.Core.TradingSystem.Trade> TradeGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Trade", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Trade", MethodVisibilities.PublicInstance)]
                 set
                 {
                     // Every TradeRequest returns the delegate's Trade.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest), null, "get_Trade", typeof(global::Dordaren.SampleApp.Core.TradingSystem.Trade), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Dordaren.SampleApp.Core.TradingSystem.TradeRequest), null, "get_Trade", typeof(global::Dordaren.SampleApp.Core.TradingSystem.Trade), new global::System.Type[0]);
                 }
             }
         }

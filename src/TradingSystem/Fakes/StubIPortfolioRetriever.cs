@@ -32,8 +32,8 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes
             if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Dordaren.SampleApp.Core.TradingSystem.Portfolio> callback;
-                // The cast to IPortfolioRetriever binds the callback to the interface method
-                // rather than to the GetPortfolioString field.
+                // GetPortfolio is implemented explicitly, so the callback binds to it through a
+                // cast to IPortfolioRetriever.
                 callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Dordaren.SampleApp.Core.TradingSystem.Portfolio>(((global::Dordaren.SampleApp.Core.TradingSystem.IPortfolioRetriever)this).GetPortfolio);
                 observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.IPortfolioRetriever), callback, username);
             }

@@ -65,8 +65,8 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Fakes
             if ((object)observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Dordaren.SampleApp.Core.TradingSystem.Trade> callback;
-                // The cast picks the interface method GetTrade for the callback, not the
-                // GetTradeString field.
+                // GetTrade is implemented explicitly, so the cast to ITradeManager is what reaches
+                // it for the callback.
                 callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Dordaren.SampleApp.Core.TradingSystem.Trade>(((global::Dordaren.SampleApp.Core.TradingSystem.ITradeManager)this).GetTrade);
                 // The id is handed to the observer exactly as received, null included.
                 observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.ITradeManager), callback, id);
