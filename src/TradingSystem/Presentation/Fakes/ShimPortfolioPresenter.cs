@@ -52,7 +52,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
         /// <summary>Sets the shim for the shim constructor.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.PortfolioPresenter, global::Dordaren.SampleApp.Core.TradingSystem.IPortfolioRetriever> ConstructorIPortfolioRetriever
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set
             {
                  // The instance argument is null because no object exists yet. The delegate
@@ -65,7 +65,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
         /// <summary>Sets the shim for the instance method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.IPortfolioView, string> PopulateStocksForUserIPortfolioViewString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PopulateStocksForUser", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PopulateStocksForUser", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
             set
             {
                  // PopulateStocksForUser is non-public, so it must go through the non-public
@@ -79,7 +79,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
         /// <summary>Sets the shim for the instance method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.IPortfolioView> ViewIPortfolioView
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("View", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("View", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set
             {
                  // The caller's delegate omits the presenter and Uncurrify supplies it. Passing
@@ -95,7 +95,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
             /// <summary>Sets the shim for the instance method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.PortfolioPresenter, global::Dordaren.SampleApp.Core.TradingSystem.Presentation.IPortfolioView, string> PopulateStocksForUserIPortfolioViewString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PopulateStocksForUser", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PopulateStocksForUser", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
                 set
                 {
                     // A null instance applies the detour to every PortfolioPresenter, so the
@@ -107,7 +107,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
             /// <summary>Sets the shim for the instance method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.PortfolioPresenter, global::Dordaren.SampleApp.Core.TradingSystem.Presentation.IPortfolioView> ViewIPortfolioView
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("View", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("View", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set
                 {
                     // The same all-instance rule applies here. The Type array pins the overload

@@ -50,7 +50,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
         /// <summary>Sets the shim for the shim constructor.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.TradePresenter, global::Dordaren.SampleApp.Core.TradingSystem.ITradeManager, global::Dordaren.SampleApp.Core.TradingSystem.IPortfolioRetriever> ConstructorITradeManagerIPortfolioRetriever
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set
             {
                  // The Type array must list ITradeManager before IPortfolioRetriever, as the
@@ -64,7 +64,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
         /// <summary>Sets the shim for the instance method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView, string> CreateTradeITradeDetailViewString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateTrade", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateTrade", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set
             {
                  // Uncurrify turns the instance-free delegate into one taking the presenter first.
@@ -77,7 +77,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
         /// <summary>Sets the shim for the instance method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView> InitializeBlankITradeDetailView
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeBlank", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeBlank", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set
             {
                  // InitializeBlank has two overloads and the name alone is ambiguous. The
@@ -89,7 +89,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
         /// <summary>Sets the shim for the instance method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView, bool> InitializeBlankITradeDetailViewBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeBlank", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeBlank", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
             set
             {
                  // This overload takes an extra bool and is non-public, so it needs the non-public
@@ -102,7 +102,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
         /// <summary>Sets the shim for the instance method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView, global::Dordaren.SampleApp.Core.TradingSystem.Trade> PopulateViewITradeDetailViewTrade
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PopulateView", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PopulateView", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
             set
             {
                  // PopulateView is non-public and is registered that way. The detour is per
@@ -114,7 +114,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
         /// <summary>Sets the shim for the instance method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Dordaren.SampleApp.Core.TradingSystem.TradeType> ResolveTradeTypeString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResolveTradeType", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResolveTradeType", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set
             {
                  // Unlike the void members, TradeType is passed as the return type, so the
@@ -127,7 +127,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
         /// <summary>Sets the shim for the instance method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView> ViewITradeDetailView
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("View", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("View", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
             set
             {
                  // This View takes an ITradeDetailView, not the portfolio view, and the detour is
@@ -143,7 +143,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
             /// <summary>Sets the shim for the instance method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.TradePresenter, global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView, string> CreateTradeITradeDetailViewString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateTrade", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateTrade", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set
                 {
                     // A null instance applies the detour to every TradePresenter, so the delegate
@@ -155,7 +155,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
             /// <summary>Sets the shim for the instance method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.TradePresenter, global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView> InitializeBlankITradeDetailView
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeBlank", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeBlank", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set
                 {
                     // The Type array holding only the view selects the public InitializeBlank
@@ -167,7 +167,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
             /// <summary>Sets the shim for the instance method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.TradePresenter, global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView, bool> InitializeBlankITradeDetailViewBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeBlank", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeBlank", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
                 set
                 {
                     // The non-public registration plus the bool entry select the second
@@ -180,7 +180,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
             /// <summary>Sets the shim for the instance method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.TradePresenter, global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView, global::Dordaren.SampleApp.Core.TradingSystem.Trade> PopulateViewITradeDetailViewTrade
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PopulateView", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PopulateView", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.NonPublicInstance)]
                 set
                 {
                     // PopulateView is non-public, so this all-instance registration also goes
@@ -192,7 +192,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
             /// <summary>Sets the shim for the instance method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.TradePresenter, string, global::Dordaren.SampleApp.Core.TradingSystem.TradeType> ResolveTradeTypeString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResolveTradeType", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResolveTradeType", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set
                 {
                     // The return type is part of the match, and the delegate's TradeType result is
@@ -204,7 +204,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
             /// <summary>Sets the shim for the instance method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.TradePresenter, global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView> ViewITradeDetailView
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("View", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("View", global::Microsoft.QualityTools.Testing.Fakes.Shims.MethodVisibilities.PublicInstance)]
                 set
                 {
                     // This applies to all instances, with the overload pinned by the single

@@ -53,7 +53,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
             // sharing a field.
             if (StocksSetIListOfStock == null)
                 if (StocksGet == null)
-                    if (instanceBehavior.TryGetValue((object)this, out stocksValue))
+                    if (instanceBehavior.TryGetValue(this, out stocksValue))
                     {
                         // Getter and setter come from one holder, so a value written through the
                         // property is what the next read returns.
@@ -76,7 +76,7 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
             // nothing is attached.
             if (UsernameSetString == null)
                 if (UsernameGet == null)
-                    if (instanceBehavior.TryGetValue((object)this, out usernameValue))
+                    if (instanceBehavior.TryGetValue(this, out usernameValue))
                     {
                         // One holder backs both accessors, so a Username set followed by a get
                         // returns the written string.

@@ -174,8 +174,8 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
                 {
                     // true binds the getter. The observer receives this delegate to identify which
                     // member was called.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> has_impl = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "IsFound", true, typeof(bool));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), has_impl);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> accessor = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "IsFound", true, typeof(bool));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), accessor);
                 }
                 // A delegate set by a test, or attached above, takes precedence over the behavior.
                 if (this.IsFoundGet != null)
@@ -185,8 +185,8 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
                 // With no delegate, the outcome is left to the behavior. It is keyed by the
                 // getter's full interface name, and whether it returns a value or throws depends
                 // on that behavior.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance_behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return instance_behavior.Result<StubITradeDetailView, bool>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.get_IsFound");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubITradeDetailView, bool>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.get_IsFound");
             }
             set
             {
@@ -196,8 +196,8 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
                 {
                     // false binds the setter. The assigned value is passed on, so the observer
                     // records the argument too.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> has_impl = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "IsFound", false, typeof(bool));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), has_impl, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> accessor = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "IsFound", false, typeof(bool));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), accessor, value);
                 }
                 // The early return keeps the behavior from also being consulted once a delegate
                 // has handled the set.
@@ -208,8 +208,8 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
                 }
                 // With no setter delegate, the value is not kept anywhere by this path. A later
                 // get will not see it unless the behavior stores it.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance_behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                instance_behavior.VoidResult<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes.StubITradeDetailView>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.set_IsFound");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes.StubITradeDetailView>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.set_IsFound");
             }
         }
         int global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.Shares
@@ -221,16 +221,16 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> has_impl = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "Shares", true, typeof(int));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), has_impl);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> accessor = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "Shares", true, typeof(int));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), accessor);
                 }
                 // The delegate wins. Without one, the int result comes from the behavior.
                 if (this.SharesGet != null)
                 {
                     return this.SharesGet();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance_behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return instance_behavior.Result<StubITradeDetailView, int>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.get_Shares");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubITradeDetailView, int>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.get_Shares");
             }
             set
             {
@@ -240,16 +240,16 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> has_impl = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "Shares", false, typeof(int));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), has_impl, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> accessor = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "Shares", false, typeof(int));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), accessor, value);
                 }
                 if (this.SharesSetInt32 != null)
                 {
                     this.SharesSetInt32(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance_behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                instance_behavior.VoidResult<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes.StubITradeDetailView>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.set_Shares");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes.StubITradeDetailView>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.set_Shares");
             }
         }
         string global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.Status
@@ -261,8 +261,8 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> has_impl = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "Status", true, typeof(string));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), has_impl);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> accessor = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "Status", true, typeof(string));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), accessor);
                 }
                 if (this.StatusGet != null)
                 {
@@ -270,8 +270,8 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
                 }
                 // Keyed by get_Status, so a behavior can tell this member apart from the other
                 // string getters.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance_behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return instance_behavior.Result<StubITradeDetailView, string>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.get_Status");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubITradeDetailView, string>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.get_Status");
             }
             set
             {
@@ -280,16 +280,16 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> has_impl = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "Status", false, typeof(string));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), has_impl, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> accessor = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "Status", false, typeof(string));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), accessor, value);
                 }
                 if (this.StatusSetString != null)
                 {
                     this.StatusSetString(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance_behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                instance_behavior.VoidResult<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes.StubITradeDetailView>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.set_Status");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes.StubITradeDetailView>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.set_Status");
             }
         }
         string global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.Symbol
@@ -301,15 +301,15 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> has_impl = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "Symbol", true, typeof(string));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), has_impl);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> accessor = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "Symbol", true, typeof(string));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), accessor);
                 }
                 if (this.SymbolGet != null)
                 {
                     return this.SymbolGet();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance_behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return instance_behavior.Result<StubITradeDetailView, string>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.get_Symbol");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubITradeDetailView, string>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.get_Symbol");
             }
             set
             {
@@ -318,16 +318,16 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> has_impl = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "Symbol", false, typeof(string));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), has_impl, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> accessor = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "Symbol", false, typeof(string));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), accessor, value);
                 }
                 if (this.SymbolSetString != null)
                 {
                     this.SymbolSetString(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance_behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                instance_behavior.VoidResult<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes.StubITradeDetailView>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.set_Symbol");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes.StubITradeDetailView>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.set_Symbol");
             }
         }
         string global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.TradeId
@@ -339,15 +339,15 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> has_impl = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "TradeId", true, typeof(string));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), has_impl);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> accessor = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "TradeId", true, typeof(string));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), accessor);
                 }
                 if (this.TradeIdGet != null)
                 {
                     return this.TradeIdGet();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance_behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return instance_behavior.Result<StubITradeDetailView, string>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.get_TradeId");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubITradeDetailView, string>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.get_TradeId");
             }
             set
             {
@@ -356,16 +356,16 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> has_impl = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "TradeId", false, typeof(string));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), has_impl, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> accessor = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "TradeId", false, typeof(string));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), accessor, value);
                 }
                 if (this.TradeIdSetString != null)
                 {
                     this.TradeIdSetString(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance_behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                instance_behavior.VoidResult<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes.StubITradeDetailView>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.set_TradeId");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes.StubITradeDetailView>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.set_TradeId");
             }
         }
         string global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.TradeType
@@ -377,15 +377,15 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> has_impl = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "TradeType", true, typeof(string));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), has_impl);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> accessor = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "TradeType", true, typeof(string));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), accessor);
                 }
                 if (this.TradeTypeGet != null)
                 {
                     return this.TradeTypeGet();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance_behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return instance_behavior.Result<StubITradeDetailView, string>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.get_TradeType");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubITradeDetailView, string>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.get_TradeType");
             }
             set
             {
@@ -395,16 +395,16 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> has_impl = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "TradeType", false, typeof(string));
-                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), has_impl, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> accessor = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), "TradeType", false, typeof(string));
+                    observer.Enter(typeof(global::Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView), accessor, value);
                 }
                 if (this.TradeTypeSetString != null)
                 {
                     this.TradeTypeSetString(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance_behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                instance_behavior.VoidResult<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes.StubITradeDetailView>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.set_TradeType");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<global::Dordaren.SampleApp.Core.TradingSystem.Presentation.Fakes.StubITradeDetailView>(this, "Dordaren.SampleApp.Core.TradingSystem.Presentation.ITradeDetailView.set_TradeType");
             }
         }
         #endregion
