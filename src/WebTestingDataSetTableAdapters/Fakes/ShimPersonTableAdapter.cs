@@ -435,7 +435,7 @@ namespace Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.Fakes
             set
             {
                 // GetDataById takes one int and returns a PersonDataTable. The return type in the
-                // call above is part of the match, alongside the name and the parameter list.
+                // call below is part of the match, alongside the name and the parameter list.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter, int, global::Dordaren.SampleApp.Core.WebTestingDataSet.PersonDataTable>(value), 
                     typeof(global::Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.PersonTableAdapter), 

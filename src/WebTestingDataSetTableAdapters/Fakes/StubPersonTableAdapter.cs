@@ -25,7 +25,7 @@ namespace Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.Fakes {
         /// </summary>
         public bool CallBase {
             // Affects only members with no delegate set, because a delegate always wins. It is
-            // read through the field inside every member.
+            // read through the field inside every overridden member.
             get {
                 return ___callBase;
             }
@@ -150,8 +150,8 @@ namespace Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.Fakes {
                 return;
             }
             // Only this branch reaches base disposal, which releases nothing when finalizing.
-            // With CallBase off and no delegate, only the behaviour's VoidResult runs and nothing
-            // is released.
+            // With CallBase off, no delegate and disposing true, only the behaviour's VoidResult
+            // runs and nothing is released.
             if ((___callBase || !disposing)) {
                 base.Dispose(disposing);
             }

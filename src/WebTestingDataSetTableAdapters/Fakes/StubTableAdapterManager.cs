@@ -20,7 +20,7 @@ namespace Dordaren.SampleApp.Core.WebTestingDataSetTableAdapters.Fakes
 				this.___callBase = value;
 			}
 		}
-		/// <summary>Sets the stub of Component.CanRaiseEvents()</summary>
+		/// <summary>Sets the stub of Component.get_CanRaiseEvents()</summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> CanRaiseEventsGet;
 		
 		[global::System.Diagnostics.DebuggerHidden()]
