@@ -22,10 +22,11 @@ namespace Dordaren.SampleApp.Core.TradingSystem.Presentation
         private void PopulateStocksForUser(IPortfolioView view, string username)
         {
             // A copy: the processing thread goes on recording trades into the portfolio's own list.
-            List<Stock> stocks = _repository.GetPortfolio(username).Stocks;
-            lock (stocks)
+            List<Stock> holdings = _repository.GetPortfolio(username).Stocks;
+            List<Stock> stocks;
+            lock (holdings)
             {
-                stocks = new List<Stock>(stocks);
+                stocks = new List<Stock>(holdings);
             }
             view.Stocks = stocks;
         }
